@@ -8,7 +8,7 @@ namespace COMTRADE_Conformance_Check
         private int scanNumber = 0;
         private int numberOfRates = 0;
         private decimal sampleRate = 0;
-        private string standardVersion = "";
+        private string standardRevision = "";
         private string datFileType = "";
 
         public void SetAnalogChannelCount(int count) { analogChannelCount = count; }
@@ -17,8 +17,8 @@ namespace COMTRADE_Conformance_Check
         public int GetDigitalChannelCount() { return digitalChannelCount; }
         public void SetTotalChannelCount(int count) { totalChannelCount = count; }
         public int GetTotalChannelCount() { return totalChannelCount; }
-        public void SetStandardRevision(string year) { standardVersion = year; }
-        public string GetStandardRevision() { return standardVersion; }
+        public void SetStandardRevision(string year) { standardRevision = year; }
+        public string GetStandardRevision() { return standardRevision; }
         public void SetScanNumber(int number) { scanNumber = number; }
         public int GetScanNumber() { return scanNumber; }
         public void SetSampleRate(decimal number) { sampleRate = number; }
